@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+	[ComImport]
+	[Guid("B48005F5-CF24-11D1-B37A-00A0C9851B52")]
+	[CoClass(typeof(AdminSessionClass))]
+	public interface AdminSession : IAdminSession { }
+
 	/// <summary>
 	/// COM externs for AdminSessionClass.
 	/// </summary>

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+	[ComImport]
+	[Guid("4C183050-FF8F-11D0-A051-00A0C9233DE1")]
+	[CoClass(typeof(CHARTMGRClass))]
+	public interface CHARTMGR : IChartMgr { }
+
 	/// <summary>
 	/// COM externs for CHARTMGRClass.
 	/// </summary>

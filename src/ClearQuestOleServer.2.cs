@@ -64,6 +64,11 @@ namespace ClearQuestOleServer
         OLEWKSPCBOTHREPORTS
     }
 
+    [System.Runtime.InteropServices.Guid("B48005E4-CF24-11D1-B37A-00A0C9851B52")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(OAdUserClass))]
+    public interface OAdUser : IOAdUser { }
+
     [System.Runtime.InteropServices.Guid("B48005E6-CF24-11D1-B37A-00A0C9851B52")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -124,6 +129,11 @@ namespace ClearQuestOleServer
         public virtual extern bool GetUserPrivilege(int priv);
     }
 
+    [System.Runtime.InteropServices.Guid("E79F83DC-D096-11D1-B37A-00A0C9851B52")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(OAdSchemaRevsClass))]
+    public interface OAdSchemaRevs : IOAdSchemaRevs { }
+
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("E79F83DE-D096-11D1-B37A-00A0C9851B52")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -136,6 +146,11 @@ namespace ClearQuestOleServer
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object item([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("E79F83D6-D096-11D1-B37A-00A0C9851B52")]
+    [System.Runtime.InteropServices.CoClass(typeof(OAdSchemasClass))]
+    public interface OAdSchemas : IOAdSchemas { }
 
     [System.Reflection.DefaultMember("item")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -150,6 +165,11 @@ namespace ClearQuestOleServer
         public virtual extern object item([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
 
+    [System.Runtime.InteropServices.Guid("B48005E7-CF24-11D1-B37A-00A0C9851B52")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(OAdUsersClass))]
+    public interface OAdUsers : IOAdUsers { }
+
     [System.Reflection.DefaultMember("item")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -162,6 +182,11 @@ namespace ClearQuestOleServer
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object item([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
+
+    [System.Runtime.InteropServices.Guid("3ACE8EF0-52FB-11D1-8C59-00A0C92337E5")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(ReportMgrClass))]
+    public interface ReportMgr : IReportMgr { }
 
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -190,6 +215,11 @@ namespace ClearQuestOleServer
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetFormat(int format);
     }
+
+    [System.Runtime.InteropServices.Guid("FC4DA50E-50B2-4E50-A779-D2F57EA3CC5D")]
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.CoClass(typeof(ReportMgr8Class))]
+    public interface ReportMgr8 : IReportMgr8 { }
 
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

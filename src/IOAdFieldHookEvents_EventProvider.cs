@@ -503,6 +503,27 @@ namespace ClearQuestOleServer
       m_ConnectionPointContainer = (IConnectionPointContainer)obj;
     }
 
+    // Unadvises every helper still in the list and releases the connection point
+    private void Finalize()
+    {
+      Monitor.Enter(this);
+      try
+      {
+        if (m_ConnectionPoint != null)
+        {
+          foreach (IOAdFieldHookEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+            m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+          Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
+      finally
+      {
+        Monitor.Exit(this);
+      }
+    }
+
     public void Dispose()
     {
       Finalize();

@@ -110,6 +110,36 @@ namespace ClearQuestOleServer {
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
     public delegate string IOAdEntityActionHookEvents_ValidationEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string actionname, int actiontype);
 
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IOAdEntityActionHookEvents), typeof(IOAdEntityActionHookEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IOAdEntityActionHookEvents_Event {
+        
+        void add_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate);
+        
+        void remove_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate);
+        
+        void add_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate);
+        
+        void remove_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate);
+        
+        void add_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate);
+        
+        void remove_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate);
+        
+        void add_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate);
+        
+        void remove_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate);
+        
+        void add_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate);
+        
+        void remove_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate);
+        
+        void add_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate);
+        
+        void remove_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate);
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("04A2C910-C552-11D0-A47F-00A024DED613")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -306,4 +336,30 @@ namespace ClearQuestOleServer {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IOAdFieldHookEvents_choiceListEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string fieldname, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object listobject);
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IOAdFieldHookEvents), typeof(IOAdFieldHookEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IOAdFieldHookEvents_Event {
+        
+        void add_DefaultValue(IOAdFieldHookEvents_DefaultValueEventHandler DefaultValueDelegate);
+        
+        void remove_DefaultValue(IOAdFieldHookEvents_DefaultValueEventHandler DefaultValueDelegate);
+        
+        void add_Permission(IOAdFieldHookEvents_PermissionEventHandler PermissionDelegate);
+        
+        void remove_Permission(IOAdFieldHookEvents_PermissionEventHandler PermissionDelegate);
+        
+        void add_choiceList(IOAdFieldHookEvents_choiceListEventHandler choiceListDelegate);
+        
+        void remove_choiceList(IOAdFieldHookEvents_choiceListEventHandler choiceListDelegate);
+        
+        void add_ValueChanged(IOAdFieldHookEvents_ValueChangedEventHandler ValueChangedDelegate);
+        
+        void remove_ValueChanged(IOAdFieldHookEvents_ValueChangedEventHandler ValueChangedDelegate);
+        
+        void add_Validation(IOAdFieldHookEvents_ValidationEventHandler ValidationDelegate);
+        
+        void remove_Validation(IOAdFieldHookEvents_ValidationEventHandler ValidationDelegate);
+    }
 }

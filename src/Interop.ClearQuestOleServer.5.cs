@@ -7,6 +7,11 @@ namespace ClearQuestOleServer
     using System.Runtime.InteropServices;
 
     [ComImport()]
+    [Guid("B9F132EB-96A9-11D2-B40F-00A0C9851B52")]
+    [CoClass(typeof(OAdEntityDefsClass))]
+    public interface OAdEntityDefs : IOAdEntityDefs { }
+
+    [ComImport()]
     [Guid("B9F132EC-96A9-11D2-B40F-00A0C9851B52")]
     [DefaultMember("item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -24,6 +29,11 @@ namespace ClearQuestOleServer
         public virtual extern object item([MarshalAs(UnmanagedType.Struct)] ref object Index);
     }
     
+    [ComImport()]
+    [Guid("04A2C910-C552-11D0-A47F-00A024DED613")]
+    [CoClass(typeof(OAdEntityDefClass))]
+    public interface OAdEntityDef : IOAdEntityDef { }
+
     [ComImport()]
     [Guid("04A2C920-C552-11D0-A47F-00A024DED613")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -179,6 +189,11 @@ namespace ClearQuestOleServer
     }
 
     [ComImport()]
+    [Guid("24A57412-3F6C-11D1-B2C0-00A0C9851B52")]
+    [CoClass(typeof(OAdFieldFiltersClass))]
+    public interface OAdFieldFilters : IOAdFieldFilters { }
+
+    [ComImport()]
     [Guid("24A57420-3F6C-11D1-B2C0-00A0C9851B52")]
     [DefaultMember("item")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -202,6 +217,11 @@ namespace ClearQuestOleServer
     }
     
     [ComImport()]
+    [Guid("24A57401-3F6C-11D1-B2C0-00A0C9851B52")]
+    [CoClass(typeof(OAdFieldFilterClass))]
+    public interface OAdFieldFilter : IOAdFieldFilter { }
+
+    [ComImport()]
     [Guid("24A57411-3F6C-11D1-B2C0-00A0C9851B52")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -216,6 +236,11 @@ namespace ClearQuestOleServer
         [DispId(9)]
         public virtual extern bool IsLegalValues([MarshalAs(UnmanagedType.Struct)] object Values, [MarshalAs(UnmanagedType.Struct)] ref object errMsg);
     }
+
+    [ComImport()]
+    [Guid("21E00E8C-3996-11D1-A4F4-00A0C9243B7B")]
+    [CoClass(typeof(OAdFieldInfoClass))]
+    public interface OAdFieldInfo : IOAdFieldInfo { }
 
     [ComImport()]
     [Guid("21E00E99-3996-11D1-A4F4-00A0C9243B7B")]
@@ -284,6 +309,11 @@ namespace ClearQuestOleServer
         [DispId(14)]
         public virtual extern bool ValidityChangedThisAction();
     }
+
+    [ComImport()]
+    [Guid("24A57421-3F6C-11D1-B2C0-00A0C9851B52")]
+    [CoClass(typeof(OAdFilterNodeClass))]
+    public interface OAdFilterNode : IOAdFilterNode { }
 
     [ComImport()]
     [Guid("24A5742F-3F6C-11D1-B2C0-00A0C9851B52")]

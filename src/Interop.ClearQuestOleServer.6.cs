@@ -1,5 +1,10 @@
 namespace ClearQuestOleServer
 {
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A39B63C9-9798-401C-BD7B-7BBBF26485CF")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdPermissionClass))]
+    public interface OAdPermission : IOAdPermission { }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A39B63CA-9798-401C-BD7B-7BBBF26485CF")]
@@ -55,6 +60,11 @@ namespace ClearQuestOleServer
         public extern virtual bool AllowsWrite();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("62975AFC-FD86-4E7A-A256-2D366AF15D54")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdPermissionsClass))]
+    public interface OAdPermissions : IOAdPermissions { }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("item")]
@@ -84,6 +94,11 @@ namespace ClearQuestOleServer
         public extern virtual object item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("24A57442-3F6C-11D1-B2C0-00A0C9851B52")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdQueryDefsClass))]
+    public interface OAdQueryDefs : IOAdQueryDefs { }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("item")]
@@ -111,6 +126,11 @@ namespace ClearQuestOleServer
         public extern virtual object item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("24A57433-3F6C-11D1-B2C0-00A0C9851B52")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdQueryFieldDefsClass))]
+    public interface OAdQueryFieldDefs : IOAdQueryFieldDefs { }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("item")]
@@ -137,6 +157,11 @@ namespace ClearQuestOleServer
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public extern virtual object item([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("14BE7431-785A-11D0-A431-00A024DED613")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdQuerydefClass))]
+    public interface OAdQuerydef : IOAdQueryDef { }
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -191,6 +216,11 @@ namespace ClearQuestOleServer
         public extern virtual object CreateTopNode(int bool_op);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7C2FB010-4D54-11D4-B501-0004AC96D6BA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdReportDefClass))]
+    public interface OAdReportDef : IOAdReportDef { }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7C2FB011-4D54-11D4-B501-0004AC96D6BA")]
@@ -235,6 +265,11 @@ namespace ClearQuestOleServer
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public extern virtual bool Save([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("14BE7434-785A-11D0-A431-00A024DED613")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdResultsetClass))]
+    public interface OAdResultset : IOAdResultSet { }
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -351,6 +386,11 @@ namespace ClearQuestOleServer
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         public extern virtual void ExecuteAndSave([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filename, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string delimiter, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string options);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E79F83D9-D096-11D1-B37A-00A0C9851B52")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OAdSchemaRevClass))]
+    public interface OAdSchemaRev : IOAdSchemaRev { }
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]

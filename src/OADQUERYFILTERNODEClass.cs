@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("3A8CCF40-4F1B-11D1-B2DD-00A0C9851B52")]
+    [ComImport]
+    [CoClass(typeof(OADQUERYFILTERNODEClass))]
+    public interface OADQUERYFILTERNODE : IOAdQueryFilterNode { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3A8CCF50-4F1B-11D1-B2DD-00A0C9851B52")]
     [ClassInterface(ClassInterfaceType.None)]

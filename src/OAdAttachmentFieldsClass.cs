@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("CE573C21-3B54-11D1-B2BF-00A0C9851B52")]
+    [ComImport]
+    [CoClass(typeof(OAdAttachmentFieldsClass))]
+    public interface OAdAttachmentFields : IOAdAttachmentFields { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CE573C22-3B54-11D1-B2BF-00A0C9851B52")]
     [DefaultMember("item")]

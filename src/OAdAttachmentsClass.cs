@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("CE573C25-3B54-11D1-B2BF-00A0C9851B52")]
+    [ComImport]
+    [CoClass(typeof(OAdAttachmentsClass))]
+    public interface OAdAttachments : IOAdAttachments { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CE573C26-3B54-11D1-B2BF-00A0C9851B52")]
     [DefaultMember("item")]

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("D267C190-245F-11D1-A4ED-00A0C9243B7B")]
+    [ComImport]
+    [CoClass(typeof(OAdDBDescriptionClass))]
+    public interface OAdDBDescription : IOAdDatabaseDesc { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D267C191-245F-11D1-A4ED-00A0C9243B7B")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -4,6 +4,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("B48005F0-CF24-11D1-B37A-00A0C9851B52")]
+    [ComImport]
+    [CoClass(typeof(OAdDatabaseClass))]
+    public interface OAdDatabase : IOAdDatabase { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B48005F2-CF24-11D1-B37A-00A0C9851B52")]
     [ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("1F632611-D0B1-11D1-B37A-00A0C9851B52")]
+    [ComImport]
+    [CoClass(typeof(OAdDatabasesClass))]
+    public interface OAdDatabases : IOAdDatabases { }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("1F632613-D0B1-11D1-B37A-00A0C9851B52")]
     [ClassInterface(ClassInterfaceType.None)]

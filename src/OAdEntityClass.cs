@@ -4,6 +4,9 @@ namespace ClearQuestOleServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("E9F82951-73A9-11D0-A42E-00A024DED613"), CoClass(typeof(OAdEntityClass))]
+    public interface OAdEntity : IOAdEntity, IOAdEntityActionHookEvents_Event { }
+
     [TypeLibType((short) 2), ComSourceInterfaces("ClearQuestOleServer.IOAdEntityActionHookEvents"), ClassInterface((short) 0), ComImport, Guid("E9F82952-73A9-11D0-A42E-00A024DED613")]
     public class OAdEntityClass : IOAdEntity, OAdEntity, IOAdEntityActionHookEvents_Event
     {
@@ -261,5 +264,29 @@ namespace ClearQuestOleServer
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x47)]
         public virtual extern object GetDisplayNameAsList();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate);
     }
 }

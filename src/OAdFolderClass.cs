@@ -6,6 +6,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("98720365-0491-4910-82A5-93266CFC84B2")]
+    [ComImport()]
+    [CoClass(typeof(OAdFolderClass))]
+    public interface OAdFolder : IOAdFolder { }
+
     /// <summary>
     ///A class for an OpenAccess Directory.
     ///</summary>

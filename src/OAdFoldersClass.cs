@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("950B1875-3E96-481B-8C26-84E0B4CB54A7")]
+    [ComImport()]
+    [CoClass(typeof(OAdFoldersClass))]
+    public interface OAdFolders : IOAdFolders { }
+
     /// <summary>
     ///The collection of subfolders.
     ///A collection used to represent a set of OpenAccess subfolders that all belong to the same parent folder.

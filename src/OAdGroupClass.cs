@@ -6,6 +6,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("B48005EA-CF24-11D1-B37A-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdGroupClass))]
+    public interface OAdGroup : IOAdGroup { }
+
     [Guid("B48005EC-CF24-11D1-B37A-00A0C9851B52")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("B48005ED-CF24-11D1-B37A-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdGroupsClass))]
+    public interface OAdGroups : IOAdGroups { }
+
     [Guid("B48005EF-CF24-11D1-B37A-00A0C9851B52")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

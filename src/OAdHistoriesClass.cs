@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("CE573C98-3B54-11D1-B2BF-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdHistoriesClass))]
+    public interface OAdHistories : IOAdHistories { }
+
     [Guid("CE573CA6-3B54-11D1-B2BF-00A0C9851B52")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("CE573C7A-3B54-11D1-B2BF-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdHistoryFieldsClass))]
+    public interface OAdHistoryFields : IOAdHistoryFields { }
+
     [Guid("CE573C88-3B54-11D1-B2BF-00A0C9851B52")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

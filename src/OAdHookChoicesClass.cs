@@ -6,6 +6,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("60A7B420-B5A3-11D0-A477-00A024DED613")]
+    [ComImport()]
+    [CoClass(typeof(OAdHookChoicesClass))]
+    public interface OAdHookChoices : IOAdHookChoices { }
+
     [Guid("60A7B42E-B5A3-11D0-A477-00A024DED613")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

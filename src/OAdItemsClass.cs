@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("B9F132E9-96A9-11D2-B40F-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdItemsClass))]
+    public interface OAdItems : IOAdItems { }
+
     [Guid("B9F132EA-96A9-11D2-B40F-00A0C9851B52")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

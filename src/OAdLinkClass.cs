@@ -6,6 +6,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("9EC2BB70-1892-11D1-A4E4-00A0C9243B7B")]
+    [ComImport()]
+    [CoClass(typeof(OAdLinkClass))]
+    public interface OAdLink : IOAdLink { }
+
     [Guid("9EC2BB71-1892-11D1-A4E4-00A0C9243B7B")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]

@@ -7,6 +7,11 @@ namespace ClearQuestOleServer {
 
     using System.Runtime.CompilerServices;
 
+    [Guid("B9F132ED-96A9-11D2-B40F-00A0C9851B52")]
+    [ComImport()]
+    [CoClass(typeof(OAdPackageRevsClass))]
+    public interface OAdPackageRevs : IOAdPackageRevs { }
+
     /// <summary>
     ///A collection of the current package and all previous package.
     ///</summary>

@@ -14,6 +14,11 @@ using System.Runtime.InteropServices;
 
 namespace ClearQuestOleServer
 {
+    [Guid("94773111-72E8-11D0-A42E-00A024DED613")]
+    [ComImport]
+    [CoClass(typeof(SessionClass))]
+    public interface Session : IOAdSession { }
+
     /// <summary>
     /// ComImport with this Guid makes new SessionClass() ask COM to create the object registered
     /// under that class ID instead of running a managed constructor. ClassInterfaceType.None means

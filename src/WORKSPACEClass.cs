@@ -4,6 +4,9 @@ namespace ClearQuestOleServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("C5330130-ECA3-11D0-82B3-00A0C911F0B7"), CoClass(typeof(WORKSPACEClass))]
+    public interface WORKSPACE : IWkspcMgr { }
+
     [ComImport, Guid("C5330131-ECA3-11D0-82B3-00A0C911F0B7"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class WORKSPACEClass : IWkspcMgr, WORKSPACE
     {
