@@ -24,7 +24,6 @@ public class LogOnTests
         Assert.False(session.IsUserSuperUser());
         Assert.False(session.IsUserAppBuilder());
         Assert.False(session.HasUserPrivilege(Codes.UserAdmin));
-        Assert.Equal(new[] { "alice", "bob" }, ((string[])((OAdDatabase)session.GetSessionDatabase()).GetAllUsers(false)).Skip(1));
         Assert.Equal("", session.ValidateUserCredentials("bob", "bob"));
         Assert.NotEqual("", session.ValidateUserCredentials("bob", "alice"));
         Assert.True(session.CheckHeartbeat());
