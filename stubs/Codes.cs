@@ -89,5 +89,11 @@ namespace StandIn
         // Authentication modes (GetAuthenticationMode, GetUserAuthenticationMode)
         public const int CQAuthentication = 1;
         public const int LdapAuthentication = 2;
+
+        // Name kinds (AdminSession.IsValidName)
+        public const int UserNameType = 1;
+        public const int GroupNameType = 2;
+        public const int DatabaseNameType = 3;
+        public const int DbSetNameType = 4;
     }
 }
