@@ -89,5 +89,9 @@ namespace StandIn
         // Authentication modes (GetAuthenticationMode, GetUserAuthenticationMode)
         public const int CQAuthentication = 1;
         public const int LdapAuthentication = 2;
+
+        // Record visibility (EntityVisible, EntityVisibleByDbId)
+        public const int RecordNotFound = 0;
+        public const int RecordVisible = 1;
     }
 }
