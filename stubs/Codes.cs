@@ -95,5 +95,9 @@ namespace StandIn
         public const int GroupNameType = 2;
         public const int DatabaseNameType = 3;
         public const int DbSetNameType = 4;
+
+        // Record visibility (EntityVisible, EntityVisibleByDbId)
+        public const int RecordNotFound = 0;
+        public const int RecordVisible = 1;
     }
 }
