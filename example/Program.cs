@@ -26,5 +26,35 @@ static class Program
             Console.WriteLine("  states:  " + string.Join(", ", (string[])type.GetStateDefNames()));
             Console.WriteLine("  actions: " + string.Join(", ", (string[])type.GetActionDefNames()));
         }
+
+        // Submit a defect, then assign it to alice
+        OAdEntity defect = (OAdEntity)session.BuildEntity("Defect");
+        defect.SetFieldValue("Headline", "The example crashes on start");
+        defect.SetFieldValue("Severity", "2-Major");
+        Console.WriteLine("Commit: " + (defect.Commit() == "" ? "done" : "refused"));
+        Console.WriteLine($"Submitted {defect.GetDisplayName()} in state {defect.LookupStateName()}");
+        session.EditEntity(defect, "Assign");
+        defect.SetFieldValue("Owner", "alice");
+        string refused = defect.Validate();
+        if (refused == "")
+            refused = defect.Commit();
+        Console.WriteLine("Assign: " + (refused == "" ? "done" : refused));
+        Console.WriteLine($"{defect.GetDisplayName()} is now {defect.LookupStateName()}; history:");
+        Console.WriteLine("  " + string.Join(" | ", (string[])defect.GetHistoryDisplayNameHeader()));
+        foreach (string row in (string[])defect.GetHistoryFieldValue())
+            Console.WriteLine("  " + row.Replace("\t", " | "));
+
+        // The defects in state Submitted or Assigned
+        OAdQuerydef query = (OAdQuerydef)session.BuildQuery("Defect");
+        foreach (string field in new[] { "id", "Headline", "State" })
+            query.BuildField(field);
+        OADQUERYFILTERNODE filter = (OADQUERYFILTERNODE)query.BuildFilterOperator(Codes.Or);
+        filter.BuildFilter("State", Codes.Equal, "Submitted");
+        filter.BuildFilter("State", Codes.Equal, "Assigned");
+        OAdResultset rows = (OAdResultset)session.BuildResultSet(query);
+        rows.Execute();
+        Console.WriteLine("Open defects:");
+        while (rows.MoveNext() == Codes.FetchSuccess)
+            Console.WriteLine($"  {rows.GetColumnValue(1)}  {rows.GetColumnValue(3),-9} {rows.GetColumnValue(2)}");
     }
 }
