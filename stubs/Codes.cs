@@ -89,5 +89,26 @@ namespace StandIn
         // Authentication modes (GetAuthenticationMode, GetUserAuthenticationMode)
         public const int CQAuthentication = 1;
         public const int LdapAuthentication = 2;
+
+        // Workspace items (jobs 17-19). Item types are bits, so GetChildNames, GetChildDbIds and
+        // GetWorkspaceItemDbIdList take a mask of them (AnyWorkspaceItem: all)
+        public const int FolderItem = 1;
+        public const int QueryItem = 2;
+        public const int ChartItem = 4;
+        public const int ReportItem = 8;
+        public const int AnyWorkspaceItem = 15;
+
+        // Folder permission kinds (IOAdPermission.SetKind, GetKind); each allows what the ones
+        // below it allow
+        public const int NoAccessPermission = 1;
+        public const int ReadPermission = 2;
+        public const int ReadWritePermission = 3;
+
+        // Report output formats (IReportMgr.SetFormat): the stand-in writes HTML only
+        public const int HtmlReport = 1;
+
+        // Report print job status (GetReportPrintJobStatus)
+        public const int ReportNotRun = 1;
+        public const int ReportDone = 2;
     }
 }

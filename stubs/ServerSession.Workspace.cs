@@ -1,13 +1,10 @@
-// Stand-in for the OLE server that src/ declares: the session's workspace members.
-using System;
-using ClearQuestOleServer;
-
+// Stand-in for the OLE server that src/ declares: the session's workspace members (jobs 17-19).
 namespace StandIn
 {
     internal sealed partial class ServerSession
     {
-        public object GetWorkSpace() => throw new NotImplementedException();
-        public object BuildPermission() => throw new NotImplementedException();
-        public object BuildPermissions() => throw new NotImplementedException();
+        public object GetWorkSpace() => new Workspace(this);
+        public object BuildPermission() => new Permission();
+        public object BuildPermissions() => new Permissions();
     }
 }
