@@ -85,11 +85,11 @@ public class WorkspaceTests
         Assert.Equal(2, Run(session, workspace.GetQueryDef("Personal Queries/Mine/Sub/Copy")).GetNumberOfColumns());
         Assert.True(workspace.RenameWorkspaceItemByDbId(sub, "Other"));
         Assert.Equal(sub, ((OAdFolder)((OAdFolders)mine.GetSubfolders()).ItemByName("Other")).GetDbId());
-        Assert.Equal("Personal Queries/Mine/Other", ((OAdFolder)workspace.GetFolderByDbId(sub)).GetPathname(0));
+        mine.RenameFolder("Other", "Again");
+        Assert.Equal("Personal Queries/Mine/Again", ((OAdFolder)workspace.GetFolderByDbId(sub)).GetPathname(0));
         Assert.True(workspace.DeleteWorkspaceItemByDbId(sub));
         Assert.Throws<COMException>(() => workspace.GetQueryDefByDbId(copy));
         Assert.True(workspace.DeleteQueryDef("Personal Queries/Mine/All projects"));
-        mine.RenameFolder("Other", "Again");
         personal.DeleteFolder("Mine");
         Assert.Empty((string[])personal.GetChildNames(Codes.AnyWorkspaceItem, true, 0));
         Assert.Equal("2024-03-05 14:07:00", workspace.NormalizeDateTimeString("March 5, 2024 2:07 PM"));
