@@ -30,19 +30,11 @@ namespace StandIn
 
         public void RemoveGroup(object group) => Data.Groups.Remove(((Group)group).Data);
 
-        public void SubscribeDatabase(object database)
-        {
-            if (!Data.Subscribed.Contains(((DatabaseObject)database).Db))
-                Data.Subscribed.Add(((DatabaseObject)database).Db);
-        }
+        public void SubscribeDatabase(object database) => Data.Subscribe(((DatabaseObject)database).Db);
 
         public void UnsubscribeDatabase(object database) => Data.Subscribed.Remove(((DatabaseObject)database).Db);
 
-        public void UnsubscribeAllDatabases()
-        {
-            Data.Subscribed.Clear();
-            Data.SubscribedToAll = false;
-        }
+        public void UnsubscribeAllDatabases() => Data.UnsubscribeAll();
 
         public bool IsSubscribedToAllDatabases() => Data.SubscribedToAll;
         public void SetSubscribedToAllDatabases(bool bIsSubAll) => Data.SubscribedToAll = bIsSubAll;

@@ -47,7 +47,26 @@ namespace StandIn
             Records.FirstOrDefault(r => r.Type == type && r.DbId == dbId);
     }
 
-    internal sealed class UserData
+    // A user or a group: the databases it is subscribed to
+    internal abstract class Subscriber
+    {
+        internal readonly List<Database> Subscribed = new List<Database>();
+        internal bool SubscribedToAll;
+
+        internal void Subscribe(Database db)
+        {
+            if (!Subscribed.Contains(db))
+                Subscribed.Add(db);
+        }
+
+        internal void UnsubscribeAll()
+        {
+            Subscribed.Clear();
+            SubscribedToAll = false;
+        }
+    }
+
+    internal sealed class UserData : Subscriber
     {
         internal string Login;
         internal string Password = "";
@@ -58,8 +77,6 @@ namespace StandIn
         internal bool Active = true;
         internal int AuthenticationMode = Codes.CQAuthentication;
         internal readonly HashSet<int> Privileges = new HashSet<int>();
-        internal readonly List<Database> Subscribed = new List<Database>();
-        internal bool SubscribedToAll;
 
         // Whether the user may log on to db: subscribed directly, to all databases, or through a
         // group (or a group that holds that group) that is
@@ -71,14 +88,12 @@ namespace StandIn
         internal IEnumerable<GroupData> Groups(DbSet set) => set.Groups.Where(g => g.HoldsUser(this));
     }
 
-    internal sealed class GroupData
+    internal sealed class GroupData : Subscriber
     {
         internal string Name;
         internal bool Active = true;
         internal readonly List<UserData> Users = new List<UserData>();
         internal readonly List<GroupData> Groups = new List<GroupData>();
-        internal readonly List<Database> Subscribed = new List<Database>();
-        internal bool SubscribedToAll;
 
         internal bool HoldsUser(UserData user) => HoldsUser(user, new HashSet<GroupData>());
 

@@ -47,20 +47,12 @@ namespace StandIn
 
         public bool GetUserPrivilege(int priv) => Data.Privileges.Contains(priv);
 
-        public void SubscribeDatabase(object database)
-        {
-            if (!Data.Subscribed.Contains(((DatabaseObject)database).Db))
-                Data.Subscribed.Add(((DatabaseObject)database).Db);
-        }
+        public void SubscribeDatabase(object database) => Data.Subscribe(((DatabaseObject)database).Db);
 
         // These leave the subscriptions the user has through groups
         public void UnsubscribeDatabase(object database) => Data.Subscribed.Remove(((DatabaseObject)database).Db);
 
-        public void UnsubscribeAllDatabases()
-        {
-            Data.Subscribed.Clear();
-            Data.SubscribedToAll = false;
-        }
+        public void UnsubscribeAllDatabases() => Data.UnsubscribeAll();
 
         public bool IsSubscribedToAllDatabases() => Data.SubscribedToAll;
         public void SetSubscribedToAllDatabases(bool bIsSubAll) => Data.SubscribedToAll = bIsSubAll;
