@@ -136,6 +136,8 @@ namespace StandIn
         internal string[] SourceStates;
         // The state the action leads to; null: the record stays in its state
         internal string DestState;
+        // Whether an AccessControl hook decides who may run the action
+        internal bool AccessByHook;
 
         internal bool IsLegalIn(string state) => SourceStates == null || SourceStates.Contains(state);
     }

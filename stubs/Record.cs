@@ -7,15 +7,21 @@
 // oldest first, the columns tab-joined (the date as yyyy-MM-dd HH:mm:ss). An attachment's display
 // name is its columns tab-joined (file name, size in bytes, description), as
 // GetAttachmentDisplayNameHeader names them; the attachment members also take the file name alone.
+// Hooks: the record is the connection point container of its action and field hooks. add_X and
+// remove_X go through the provider that [ComEventInterface] names, made once per record and
+// interface; the record raises a hook by calling every advised sink, in the order they came.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using ClearQuestOleServer;
 
 namespace StandIn
 {
-    internal sealed class Record : OAdEntity
+    internal sealed class Record : OAdEntity, IOAdFieldHookEvents_Event, IConnectionPointContainer
     {
         internal readonly ServerSession Session;
         internal readonly RecordData Data;
@@ -26,10 +32,15 @@ namespace StandIn
         private Dictionary<string, List<AttachmentData>> attachments;
         private readonly Dictionary<string, int> requiredness = new Dictionary<string, int>();
         private readonly Dictionary<string, string> checks = new Dictionary<string, string>();
-        private readonly List<string> updatedThisSetValue = new List<string>(), updatedThisGroup = new List<string>(), updatedThisAction = new List<string>();
+        // The fields updated by the last SetFieldValue(s), since BeginNewFieldUpdateGroup, since the
+        // action was started (after its DefaultValue and Initialization hooks), and in all of it
+        private readonly List<string> updatedThisSetValue = new List<string>(), updatedThisGroup = new List<string>(), updatedThisAction = new List<string>(), updatedThisEntireAction = new List<string>();
         // The original that a duplicate action links the record to when it commits
         private RecordData original;
         private readonly Dictionary<string, string[]> choiceLists = new Dictionary<string, string[]>();
+        // The sinks advised on the hook interfaces by interface id, and the event providers
+        private readonly Dictionary<Guid, SortedDictionary<int, object>> sinks = new Dictionary<Guid, SortedDictionary<int, object>>();
+        private object actionEvents, fieldEvents;
 
         internal Record(ServerSession session, RecordData data)
         {
@@ -52,6 +63,22 @@ namespace StandIn
         // The state whose requiredness rules apply: the one the action leads to
         private string TargetState => action?.DestState ?? Data.State;
 
+        // The sinks advised on the hook interface T
+        private T[] Sinks<T>() => sinks.TryGetValue(typeof(T).GUID, out SortedDictionary<int, object> advised) ? advised.Values.Cast<T>().ToArray() : new T[0];
+
+        private IOAdEntityActionHookEvents[] ActionSinks => Sinks<IOAdEntityActionHookEvents>();
+        private IOAdFieldHookEvents[] FieldSinks => Sinks<IOAdFieldHookEvents>();
+
+        // The provider of the event interface T, made once per record
+        private T Events<T>(ref object provider) =>
+            (T)(provider ??= Activator.CreateInstance(typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider, this));
+
+        private IOAdEntityActionHookEvents_Event ActionEvents => Events<IOAdEntityActionHookEvents_Event>(ref actionEvents);
+        private IOAdFieldHookEvents_Event FieldEvents => Events<IOAdFieldHookEvents_Event>(ref fieldEvents);
+
+        // An action whose access a hook decides is allowed when some sink answers true
+        private bool Allowed(ActionDef a) => !a.AccessByHook || ActionSinks.Select(s => s.AccessControl(a.Name, a.Type, Login)).ToList().Contains(true);
+
         private static bool HoldsValue(FieldDef f) => f.Type != Codes.Id && f.Type != Codes.State && f.Type != Codes.AttachmentList;
 
         private static object Copy(object value) => value is List<string> list ? new List<string>(list) : value;
@@ -63,7 +90,7 @@ namespace StandIn
                 f => Copy(Data.Values.TryGetValue(f.Name, out object v) ? v : f.Type == Codes.ReferenceList ? new List<string>() : (object)""));
             attachments = Type.Fields.Where(f => f.Type == Codes.AttachmentList).ToDictionary(f => f.Name, f => Attachments(Data, f.Name).ToList());
             original = null;
-            foreach (var set in new[] { updatedThisSetValue, updatedThisGroup, updatedThisAction })
+            foreach (var set in new[] { updatedThisSetValue, updatedThisGroup, updatedThisAction, updatedThisEntireAction })
                 set.Clear();
             requiredness.Clear();
             checks.Clear();
@@ -88,7 +115,15 @@ namespace StandIn
                 throw Errors.Fail($"The action {a.Name} is not legal in the state {Data.State} of the record {Data.DisplayName}.");
             if (LockedByOther)
                 throw Errors.Fail(LockedMessage);
+            if (!Allowed(a))
+                throw Errors.Fail($"The user {Login} may not run the action {a.Name}.");
             Begin(a);
+            foreach (FieldDef f in Type.Fields.Where(f => Value(f) == "").ToList())
+                foreach (IOAdFieldHookEvents sink in FieldSinks)
+                    sink.DefaultValue(f.Name);
+            foreach (IOAdEntityActionHookEvents sink in ActionSinks)
+                sink.Initialization(a.Name, a.Type);
+            updatedThisAction.Clear();
         }
 
         private static IEnumerable<AttachmentData> Attachments(RecordData data, string field) =>
@@ -113,19 +148,27 @@ namespace StandIn
 
         private string Value(FieldDef f, bool stored = false) => string.Join("\n", ValueList(f, stored));
 
-        private int Requiredness(FieldDef f) =>
-            action != null && requiredness.TryGetValue(f.Name, out int r) ? r : f.RequirednessIn(TargetState);
+        // The action's override, else the first non-zero Permission answer, else the schema's
+        private int Requiredness(FieldDef f)
+        {
+            if (action != null && requiredness.TryGetValue(f.Name, out int r))
+                return r;
+            int hook = FieldSinks.Select(s => s.Permission(f.Name, Login)).ToList().FirstOrDefault(p => p != 0);
+            return hook != 0 ? hook : f.RequirednessIn(TargetState);
+        }
 
-        // Validates a field's value in the edit: "" or the message, kept for its field info
+        // Validates a field's value in the edit: "" or the message (the schema's rules, then the
+        // first non-empty Validation answer), kept for its field info
         private string Check(FieldDef f)
         {
             string value = Value(f);
+            string hook = FieldSinks.Select(s => s.Validation(f.Name)).ToList().FirstOrDefault(m => !string.IsNullOrEmpty(m));
             string message =
                 Requiredness(f) == Codes.Mandatory && value == "" ? $"The field {f.Name} is mandatory."
                 : f.MaxLength > 0 && value.Length > f.MaxLength ? $"The value of {f.Name} is longer than {f.MaxLength} characters."
                 : f.ClosedChoices && value != "" && !f.ChoicesFor(Db).Contains(value) ? $"'{value}' is not a choice of the field {f.Name}."
                 : f.ReferenceTypeName != null && value != "" && Db.FindRecord(Db.FindType(f.ReferenceTypeName), value) == null ? $"There is no {f.ReferenceTypeName} record named '{value}'."
-                : "";
+                : hook ?? "";
             checks[f.Name] = message;
             return message;
         }
@@ -169,9 +212,11 @@ namespace StandIn
             if (Text(next) != Text(old))
             {
                 values[f.Name] = next;
-                foreach (var set in new[] { updatedThisSetValue, updatedThisGroup, updatedThisAction })
+                foreach (var set in new[] { updatedThisSetValue, updatedThisGroup, updatedThisAction, updatedThisEntireAction })
                     if (!set.Contains(f.Name))
                         set.Add(f.Name);
+                foreach (IOAdFieldHookEvents sink in FieldSinks)
+                    sink.ValueChanged(f.Name);
             }
             return Check(f);
         }
@@ -182,8 +227,8 @@ namespace StandIn
             return Set(fieldName, newValue, change);
         }
 
-        private AttachmentData FindAttachment(string field, string name) =>
-            Attachments(field).FirstOrDefault(a => AttachmentName(a) == name || a.FileName == name);
+        private static AttachmentData FindAttachment(IEnumerable<AttachmentData> list, string name) =>
+            list.FirstOrDefault(a => AttachmentName(a) == name || a.FileName == name);
 
         // Runs an edit step on an attachment field: "" or the message
         private string OnAttachments(string fieldName, Func<List<AttachmentData>, string> step)
@@ -207,11 +252,15 @@ namespace StandIn
         public int GetFieldRequiredness(string fieldname) => Requiredness(Type.Field(fieldname));
         public string SetFieldValue(string fieldname, object new_value) => SetOne(fieldname, new_value, 0);
 
-        // The choices a caller set for the record, else the field's own
+        // The choices the choiceList hooks add, else those a caller set for the record, else the
+        // field's own
         public object GetFieldChoiceList(string fieldname)
         {
             FieldDef f = Type.Field(fieldname);
-            return choiceLists.TryGetValue(f.Name, out string[] set) ? set.ToArray() : f.ChoicesFor(Db);
+            HookChoices choices = new HookChoices();
+            foreach (IOAdFieldHookEvents sink in FieldSinks)
+                sink.choiceList(f.Name, choices);
+            return choices.Items.Count > 0 ? choices.Items.ToArray() : choiceLists.TryGetValue(f.Name, out string[] set) ? set.ToArray() : f.ChoicesFor(Db);
         }
 
         public string GetDisplayName() => Data.DisplayName;
@@ -222,7 +271,7 @@ namespace StandIn
         public object GetOriginal() => Data.Original == null ? null : new Record(Session, Data.Original);
         public string GetOriginalId() => Data.Original?.DisplayName ?? "";
 
-        public object GetLegalActionDefNames() => Type.Actions.Where(a => a.IsLegalIn(Data.State)).Select(a => a.Name).ToArray();
+        public object GetLegalActionDefNames() => Type.Actions.Where(a => a.IsLegalIn(Data.State) && Allowed(a)).Select(a => a.Name).ToArray();
 
         public object GetActionDefForm(string action_def_name) => Type.GetActionDefForm(action_def_name);
         public object GetSession() => Session;
@@ -232,7 +281,8 @@ namespace StandIn
         public object GetAllDuplicates() => DuplicateLinks(Data, true).ToArray<object>();
 
         // Stores the edit: the state moves to the action's destination, one history row is added;
-        // a delete action removes the record, a duplicate action links it to its original
+        // a delete action removes the record, a duplicate action links it to its original. The
+        // Commit hook runs before the record is stored, the Notification hook after
         public string Commit()
         {
             if (action == null)
@@ -242,6 +292,8 @@ namespace StandIn
             string message = Validate();
             if (message != "")
                 return message;
+            foreach (IOAdEntityActionHookEvents sink in ActionSinks)
+                sink.Commit(action.Name, action.Type);
             string oldState = Data.State;
             if (action.Type == Codes.DeleteAction)
             {
@@ -273,18 +325,23 @@ namespace StandIn
                 }
                 Data.History.Add(new HistoryRow { User = Login, When = DateTime.Now, Action = action.Name, OldState = oldState, NewState = Data.State });
             }
+            ActionDef done = action;
             End();
+            foreach (IOAdEntityActionHookEvents sink in ActionSinks)
+                sink.Notification(done.Name, done.Type);
             return "";
         }
 
-        // Every field's check (none for a delete): "" or the messages, one a line
+        // Every field's check (none for a delete): "" or the messages, one a line; when the fields
+        // are valid, the first non-empty answer of the Validation hook
         public string Validate()
         {
             if (action == null)
                 return NotEditing;
-            if (action.Type == Codes.DeleteAction)
-                return "";
-            return string.Join("\n", Type.Fields.Select(Check).Where(m => m != ""));
+            string message = action.Type == Codes.DeleteAction ? "" : string.Join("\n", Type.Fields.Select(Check).Where(m => m != ""));
+            if (message != "")
+                return message;
+            return ActionSinks.Select(s => s.Validation(action.Name, action.Type)).ToList().FirstOrDefault(m => !string.IsNullOrEmpty(m)) ?? "";
         }
 
         public string AddFieldValue(string fieldname, object new_value) => SetOne(fieldname, new_value, 1);
@@ -314,20 +371,19 @@ namespace StandIn
             {
                 if (!File.Exists(filename))
                     return $"The file '{filename}' does not exist.";
-                int dbId = list.Concat(Attachments(Data, attachment_fieldname)).Select(a => a.DbId).DefaultIfEmpty(0).Max() + 1;
-                list.Add(new AttachmentData { DbId = dbId, FileName = Path.GetFileName(filename), Description = Description ?? "", Bytes = File.ReadAllBytes(filename) });
+                list.Add(new AttachmentData { DbId = list.Select(a => a.DbId).DefaultIfEmpty(0).Max() + 1, FileName = Path.GetFileName(filename), Description = Description ?? "", Bytes = File.ReadAllBytes(filename) });
                 return "";
             });
 
         public string DeleteAttachmentFieldValue(string attachment_fieldname, string element_displayname) =>
             OnAttachments(attachment_fieldname, list =>
-                list.Remove(FindAttachment(attachment_fieldname, element_displayname)) ? "" : $"The field {attachment_fieldname} has no attachment '{element_displayname}'.");
+                list.Remove(FindAttachment(list, element_displayname)) ? "" : $"The field {attachment_fieldname} has no attachment '{element_displayname}'.");
 
         // Replaces the attachment in the edit, so the stored one keeps its description until Commit
         public string EditAttachmentFieldDescription(string attachment_fieldname, string element_displayname, string new_description) =>
             OnAttachments(attachment_fieldname, list =>
             {
-                AttachmentData a = FindAttachment(attachment_fieldname, element_displayname);
+                AttachmentData a = FindAttachment(list, element_displayname);
                 if (a == null)
                     return $"The field {attachment_fieldname} has no attachment '{element_displayname}'.";
                 list[list.IndexOf(a)] = new AttachmentData { DbId = a.DbId, FileName = a.FileName, Description = new_description ?? "", Bytes = a.Bytes };
@@ -337,7 +393,7 @@ namespace StandIn
         // Writes the attachment's bytes to the file: 1, or 0 when the field has no such attachment
         public int LoadAttachment(string attachment_fieldname, string element_displayname, string destination_filename)
         {
-            AttachmentData a = FindAttachment(Type.Field(attachment_fieldname).Name, element_displayname);
+            AttachmentData a = FindAttachment(Attachments(Type.Field(attachment_fieldname).Name), element_displayname);
             if (a == null)
                 return 0;
             File.WriteAllBytes(destination_filename, a.Bytes);
@@ -346,7 +402,13 @@ namespace StandIn
 
         public object GetAttachmentDisplayNameHeader(string attachment_fieldname) => new[] { "Filename", "FileSize", "Description" };
         public int GetFieldChoiceType(string fieldname) => Type.Field(fieldname).ClosedChoices ? Codes.ClosedChoice : Codes.OpenChoice;
-        public string FireNamedHook(string hookName, object parameter) => "";
+
+        public string FireNamedHook(string hookName, object parameter)
+        {
+            foreach (IOAdEntityActionHookEvents sink in ActionSinks)
+                sink.NamedHook(hookName, parameter?.ToString() ?? "", this);
+            return "";
+        }
 
         public void SetFieldRequirednessForCurrentAction(string fieldname, int newValue) =>
             requiredness[action != null ? Type.Field(fieldname).Name : throw Errors.Fail(NotEditing)] = newValue;
@@ -379,7 +441,7 @@ namespace StandIn
         }
 
         public object GetFieldStringValues(object varfieldNames) => ServerSession.Names(varfieldNames).Select(n => Value(Type.Field(n))).ToArray();
-        public object GetFieldsUpdatedThisEntireAction() => updatedThisAction.ToArray();
+        public object GetFieldsUpdatedThisEntireAction() => updatedThisEntireAction.ToArray();
         public object GetLegalAccessibleActionDefNames() => GetLegalActionDefNames();
         public string SetFieldValueWithoutValidatingFields(string fieldname, object new_value) => SetFieldValue(fieldname, new_value);
         public string AddFieldValueWithoutValidatingFields(string fieldname, object new_value) => AddFieldValue(fieldname, new_value);
@@ -392,17 +454,40 @@ namespace StandIn
         public string GetLockOwner() => Data.LockOwner;
         public object GetDisplayNameAsList() => Type.DisplayNameFields.Select(n => Value(Type.Field(n))).ToArray();
 
-        public void add_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate) => throw new NotImplementedException();
-        public void remove_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate) => throw new NotImplementedException();
-        public void add_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate) => throw new NotImplementedException();
-        public void remove_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate) => throw new NotImplementedException();
-        public void add_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate) => throw new NotImplementedException();
-        public void remove_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate) => throw new NotImplementedException();
-        public void add_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate) => throw new NotImplementedException();
-        public void remove_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate) => throw new NotImplementedException();
-        public void add_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate) => throw new NotImplementedException();
-        public void remove_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate) => throw new NotImplementedException();
-        public void add_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate) => throw new NotImplementedException();
-        public void remove_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate) => throw new NotImplementedException();
+        public void add_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate) => ActionEvents.add_AccessControl(AccessControlDelegate);
+        public void remove_AccessControl(IOAdEntityActionHookEvents_AccessControlEventHandler AccessControlDelegate) => ActionEvents.remove_AccessControl(AccessControlDelegate);
+        public void add_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate) => ActionEvents.add_Initialization(InitializationDelegate);
+        public void remove_Initialization(IOAdEntityActionHookEvents_InitializationEventHandler InitializationDelegate) => ActionEvents.remove_Initialization(InitializationDelegate);
+        public void add_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate) => ActionEvents.add_Validation(ValidationDelegate);
+        public void remove_Validation(IOAdEntityActionHookEvents_ValidationEventHandler ValidationDelegate) => ActionEvents.remove_Validation(ValidationDelegate);
+        public void add_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate) => ActionEvents.add_Commit(CommitDelegate);
+        public void remove_Commit(IOAdEntityActionHookEvents_CommitEventHandler CommitDelegate) => ActionEvents.remove_Commit(CommitDelegate);
+        public void add_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate) => ActionEvents.add_Notification(NotificationDelegate);
+        public void remove_Notification(IOAdEntityActionHookEvents_NotificationEventHandler NotificationDelegate) => ActionEvents.remove_Notification(NotificationDelegate);
+        public void add_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate) => ActionEvents.add_NamedHook(NamedHookDelegate);
+        public void remove_NamedHook(IOAdEntityActionHookEvents_NamedHookEventHandler NamedHookDelegate) => ActionEvents.remove_NamedHook(NamedHookDelegate);
+
+        public void add_DefaultValue(IOAdFieldHookEvents_DefaultValueEventHandler DefaultValueDelegate) => FieldEvents.add_DefaultValue(DefaultValueDelegate);
+        public void remove_DefaultValue(IOAdFieldHookEvents_DefaultValueEventHandler DefaultValueDelegate) => FieldEvents.remove_DefaultValue(DefaultValueDelegate);
+        public void add_Permission(IOAdFieldHookEvents_PermissionEventHandler PermissionDelegate) => FieldEvents.add_Permission(PermissionDelegate);
+        public void remove_Permission(IOAdFieldHookEvents_PermissionEventHandler PermissionDelegate) => FieldEvents.remove_Permission(PermissionDelegate);
+        public void add_choiceList(IOAdFieldHookEvents_choiceListEventHandler choiceListDelegate) => FieldEvents.add_choiceList(choiceListDelegate);
+        public void remove_choiceList(IOAdFieldHookEvents_choiceListEventHandler choiceListDelegate) => FieldEvents.remove_choiceList(choiceListDelegate);
+        public void add_ValueChanged(IOAdFieldHookEvents_ValueChangedEventHandler ValueChangedDelegate) => FieldEvents.add_ValueChanged(ValueChangedDelegate);
+        public void remove_ValueChanged(IOAdFieldHookEvents_ValueChangedEventHandler ValueChangedDelegate) => FieldEvents.remove_ValueChanged(ValueChangedDelegate);
+        public void add_Validation(IOAdFieldHookEvents_ValidationEventHandler ValidationDelegate) => FieldEvents.add_Validation(ValidationDelegate);
+        public void remove_Validation(IOAdFieldHookEvents_ValidationEventHandler ValidationDelegate) => FieldEvents.remove_Validation(ValidationDelegate);
+
+        // A connection point of a hook interface, handed out as a runtime-callable wrapper
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != typeof(IOAdEntityActionHookEvents).GUID && riid != typeof(IOAdFieldHookEvents).GUID)
+                throw Errors.Fail($"A record has no connection point for the interface {riid}.");
+            if (!sinks.TryGetValue(riid, out SortedDictionary<int, object> advised))
+                sinks[riid] = advised = new SortedDictionary<int, object>();
+            ppCP = new ConnectionPoint(riid, this, advised).Wrapper();
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw Errors.Fail("The stand-in does not enumerate a record's connection points.");
     }
 }

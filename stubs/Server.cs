@@ -78,7 +78,7 @@ namespace StandIn
             defect.Actions.Add(new ActionDef { Name = "Assign", Type = Codes.ChangeStateAction, SourceStates = new[] { "Submitted" }, DestState = "Assigned" });
             defect.Actions.Add(new ActionDef { Name = "Resolve", Type = Codes.ChangeStateAction, SourceStates = new[] { "Assigned" }, DestState = "Resolved" });
             defect.Actions.Add(new ActionDef { Name = "Close", Type = Codes.ChangeStateAction, SourceStates = new[] { "Resolved" }, DestState = "Closed" });
-            defect.Actions.Add(new ActionDef { Name = "Reopen", Type = Codes.ChangeStateAction, SourceStates = new[] { "Resolved", "Closed" }, DestState = "Assigned" });
+            defect.Actions.Add(new ActionDef { Name = "Reopen", Type = Codes.ChangeStateAction, SourceStates = new[] { "Resolved", "Closed" }, DestState = "Assigned", AccessByHook = true });
             defect.Actions.Add(new ActionDef { Name = "Duplicate", Type = Codes.DuplicateAction, SourceStates = new[] { "Submitted", "Assigned" }, DestState = "Duplicate" });
             defect.Actions.Add(new ActionDef { Name = "Unduplicate", Type = Codes.UnduplicateAction, SourceStates = new[] { "Duplicate" }, DestState = "Submitted" });
             defect.Actions.Add(new ActionDef { Name = "Delete", Type = Codes.DeleteAction });
