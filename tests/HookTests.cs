@@ -12,10 +12,7 @@ public class HookTests
     // A resolved defect of a new server
     static OAdEntity Resolved(Session session)
     {
-        OAdEntity record = (OAdEntity)session.BuildEntity("Defect");
-        record.SetFieldValue("Headline", "Crash on start");
-        record.SetFieldValue("Severity", "2-Major");
-        record.Commit();
+        OAdEntity record = Sample.Submit(session);
         foreach (string action in new[] { "Assign", "Resolve" })
         {
             session.EditEntity(record, action);

@@ -23,11 +23,7 @@ public class QueryTests
 
     static void Submit(Session session, string headline, string severity, string owner)
     {
-        OAdEntity record = (OAdEntity)session.BuildEntity("Defect");
-        record.SetFieldValue("Headline", headline);
-        record.SetFieldValue("Severity", severity);
-        Assert.Equal("", record.Validate());
-        Assert.Equal("", record.Commit());
+        OAdEntity record = Sample.Submit(session, headline, severity);
         if (owner == null)
             return;
         session.EditEntity(record, "Assign");

@@ -7,16 +7,6 @@ using Xunit;
 
 public class RecordTests
 {
-    // Submits a defect with the given headline and severity
-    static OAdEntity Submit(Session session, string headline = "Crash on start", string severity = "2-Major")
-    {
-        OAdEntity record = (OAdEntity)session.BuildEntity("Defect");
-        Assert.Equal("", record.SetFieldValue("Headline", headline));
-        Assert.Equal("", record.SetFieldValue("Severity", severity));
-        Assert.Equal("", record.Commit());
-        return record;
-    }
-
     [Fact]
     public void SubmitsARecord()
     {
@@ -50,7 +40,7 @@ public class RecordTests
     public void FindsAndReadsRecords()
     {
         Session session = Sample.LogOn();
-        Submit(session);
+        Sample.Submit(session);
         OAdEntity record = (OAdEntity)session.GetEntity("Defect", "SAMPL00000001");
         Assert.Equal("SAMPL00000001", ((OAdEntity)session.GetEntityByDbId("Defect", 1)).GetDisplayName());
         Assert.Equal(1, ((OAdEntity)session.LoadEntity("Defect", "SAMPL00000001")).GetDbId());
@@ -83,7 +73,7 @@ public class RecordTests
     {
         Server server = new Server();
         Session alice = Sample.LogOn("alice", server), bob = Sample.LogOn("bob", server);
-        Submit(alice);
+        Sample.Submit(alice);
         OAdEntity seenByBob = (OAdEntity)bob.GetEntity("Defect", "SAMPL00000001");
         OAdEntity record = (OAdEntity)alice.GetEntity("Defect", "SAMPL00000001");
         alice.EditEntity(record, "Modify");
@@ -97,7 +87,7 @@ public class RecordTests
     public void ChangesARecordByAnAction()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         Assert.Equal(new[] { "Modify", "Assign", "Duplicate", "Delete" }, (string[])record.GetLegalActionDefNames());
         Assert.Equal(new[] { "Modify", "Assign", "Duplicate", "Delete" }, (string[])record.GetLegalAccessibleActionDefNames());
         session.EditEntity(record, "Assign");
@@ -132,7 +122,7 @@ public class RecordTests
     public void DeletesARecord()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         Assert.NotEqual("", session.DeleteEntity(record, "Modify"));
         Assert.True(session.EntityExists("Defect", "SAMPL00000001"));
         Assert.Equal("", session.DeleteEntity(record, "Delete"));
@@ -144,7 +134,7 @@ public class RecordTests
     public void MarksAndUnmarksDuplicates()
     {
         Session session = Sample.LogOn();
-        OAdEntity original = Submit(session), duplicate = Submit(session, "Crash at start"), third = Submit(session, "Start crashes");
+        OAdEntity original = Sample.Submit(session), duplicate = Sample.Submit(session, "Crash at start"), third = Sample.Submit(session, "Start crashes");
         session.MarkEntityAsDuplicate(duplicate, original, "Duplicate");
         session.MarkEntityAsDuplicate(third, duplicate, "Duplicate");
         Assert.True(duplicate.IsDuplicate());
@@ -177,7 +167,7 @@ public class RecordTests
         try
         {
             Session session = Sample.LogOn();
-            OAdEntity record = Submit(session);
+            OAdEntity record = Sample.Submit(session);
             session.EditEntity(record, "Modify");
             Assert.Equal("", record.AddAttachmentFieldValue("Attachments", file, "raw bytes"));
             Assert.Equal("", record.Commit());
@@ -209,7 +199,7 @@ public class RecordTests
     public void ReadsTheHistory()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         session.EditEntity(record, "Assign");
         record.SetFieldValue("Owner", "bob");
         record.Commit();
@@ -263,7 +253,7 @@ public class RecordTests
         Assert.True(record.IsEditable());
         Assert.False(session.EntityExists("Defect", record.GetDisplayName()));
 
-        record = Submit(session);
+        record = Sample.Submit(session);
         session.EditEntity(record, "Assign");
         record.SetFieldValue("Description", "Needs an owner");
         Assert.Contains("Owner", record.Commit());
@@ -276,7 +266,7 @@ public class RecordTests
     public void RefusesAnActionNotLegalInTheState()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         Assert.Throws<COMException>(() => session.EditEntity(record, "Close"));
         Assert.Throws<COMException>(() => session.EditEntity(record, "Unduplicate"));
         Assert.Throws<COMException>(() => session.EditEntity(record, "Submit"));
@@ -290,7 +280,7 @@ public class RecordTests
     public void RevertDropsTheEdit()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         session.EditEntity(record, "Modify");
         record.SetFieldValue("Headline", "Changed");
         Assert.Equal("Changed", record.GetFieldStringValue("Headline"));
@@ -310,7 +300,7 @@ public class RecordTests
     {
         Server server = new Server();
         Session alice = Sample.LogOn("alice", server), bob = Sample.LogOn("bob", server);
-        Submit(alice);
+        Sample.Submit(alice);
         OAdEntity mine = (OAdEntity)alice.GetEntity("Defect", "SAMPL00000001"), his = (OAdEntity)bob.GetEntity("Defect", "SAMPL00000001");
         bob.EditEntity(his, "Modify");
         his.SetFieldValue("Headline", "Bob's headline");
@@ -334,7 +324,7 @@ public class RecordTests
     public void AMissingAttachmentFileReturnsTheMessage()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = Submit(session);
+        OAdEntity record = Sample.Submit(session);
         session.EditEntity(record, "Modify");
         string missing = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Assert.Contains("does not exist", record.AddAttachmentFieldValue("Attachments", missing, ""));
