@@ -60,10 +60,7 @@ public class HookTests
     public void FieldHooksAndHookChoices()
     {
         Session session = Sample.LogOn();
-        OAdEntity record = (OAdEntity)session.BuildEntity("Defect");
-        record.SetFieldValue("Headline", "Crash on start");
-        record.SetFieldValue("Severity", "2-Major");
-        record.Commit();
+        OAdEntity record = Sample.Submit(session);
         IOAdFieldHookEvents_Event fields = (IOAdFieldHookEvents_Event)record;
         List<string> defaults = new List<string>(), changed = new List<string>();
         fields.add_DefaultValue(field => { defaults.Add(field); if (field == "Platform") record.SetFieldValue(field, "Linux"); });
@@ -112,10 +109,7 @@ public class HookTests
     static (OAdEntity, Func<string[]>) Submitted(List<string> heard)
     {
         Session session = Sample.LogOn();
-        OAdEntity record = (OAdEntity)session.BuildEntity("Defect");
-        record.SetFieldValue("Headline", "Crash on start");
-        record.SetFieldValue("Severity", "2-Major");
-        record.Commit();
+        OAdEntity record = Sample.Submit(session);
         return (record, () =>
         {
             heard.Clear();
