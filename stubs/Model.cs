@@ -111,7 +111,6 @@ namespace StandIn
         // States in which the field is mandatory whatever Requiredness says
         internal string[] MandatoryInStates = new string[0];
         internal int MaxLength;
-        internal bool Unique;
         // Choices: a fixed list, a dynamic list by name, or the user names of the database set
         internal string[] Choices;
         internal string ChoiceListName;

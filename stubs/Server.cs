@@ -55,7 +55,7 @@ namespace StandIn
             sampl.Lists["Platforms"] = new List<string> { "Linux", "Windows" };
 
             RecordType project = new RecordType { Db = sampl, Name = "Project", DisplayNameFields = new[] { "Name" } };
-            project.Fields.Add(new FieldDef { Name = "Name", Requiredness = Codes.Mandatory, Unique = true });
+            project.Fields.Add(new FieldDef { Name = "Name", Requiredness = Codes.Mandatory });
             project.Fields.Add(new FieldDef { Name = "Description", Type = Codes.MultilineString });
             project.Actions.Add(new ActionDef { Name = "Submit", Type = Codes.SubmitAction, SourceStates = new string[0] });
             project.Actions.Add(new ActionDef { Name = "Modify", Type = Codes.ModifyAction });
