@@ -119,8 +119,6 @@ namespace StandIn
         // For a reference field: the name of the record type it refers to
         internal string ReferenceTypeName;
 
-        internal bool HasChoices => Choices != null || ChoiceListName != null || ChoicesAreUsers;
-
         internal string[] ChoicesFor(Database db)
         {
             if (Choices != null)
