@@ -109,6 +109,8 @@ namespace StandIn
             ActionDef a = Type.Action(actionName);
             if (action != null)
                 throw Errors.Fail($"The record {Data.DisplayName} is already being edited by the action {action.Name}.");
+            if (!Db.Records.Contains(Data))
+                throw Errors.Fail($"The database holds no record {Data.DisplayName}: it was deleted or never stored.");
             if (a.Type == Codes.SubmitAction)
                 throw Errors.Fail($"The action {a.Name} submits new records: BuildEntity starts it.");
             if (!a.IsLegalIn(Data.State))

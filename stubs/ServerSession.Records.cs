@@ -21,6 +21,9 @@ namespace StandIn
             ActionDef action = record.Data.Type.Action(actionName);
             if (action.Type != actionType)
                 throw Errors.Fail($"The action {action.Name} is not a {record.Data.Type.GetActionTypeName(actionType).ToLowerInvariant()} action.");
+            for (RecordData o = original; o != null; o = o.Original)
+                if (o == record.Data)
+                    throw Errors.Fail($"The record {o.DisplayName} cannot be marked as a duplicate of itself or of one of its duplicates.");
             record.Edit(action.Name);
             record.SetOriginal(original);
             string message = record.Commit();

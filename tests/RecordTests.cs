@@ -128,6 +128,8 @@ public class RecordTests
         Assert.Equal("", session.DeleteEntity(record, "Delete"));
         Assert.False(session.EntityExists("Defect", "SAMPL00000001"));
         Assert.Throws<COMException>(() => session.GetEntity("Defect", "SAMPL00000001"));
+        Assert.Contains("deleted", session.DeleteEntity(record, "Delete"));
+        Assert.Throws<COMException>(() => session.EditEntity(record, "Modify"));
     }
 
     [Fact]
@@ -137,6 +139,8 @@ public class RecordTests
         OAdEntity original = Sample.Submit(session), duplicate = Sample.Submit(session, "Crash at start"), third = Sample.Submit(session, "Start crashes");
         session.MarkEntityAsDuplicate(duplicate, original, "Duplicate");
         session.MarkEntityAsDuplicate(third, duplicate, "Duplicate");
+        Assert.Throws<COMException>(() => session.MarkEntityAsDuplicate(original, original, "Duplicate"));
+        Assert.Throws<COMException>(() => session.MarkEntityAsDuplicate(original, third, "Duplicate"));
         Assert.True(duplicate.IsDuplicate());
         Assert.Equal("Duplicate", duplicate.LookupStateName());
         Assert.Equal("SAMPL00000001", ((OAdEntity)duplicate.GetOriginal()).GetDisplayName());
@@ -293,6 +297,7 @@ public class RecordTests
         OAdEntity unsaved = (OAdEntity)session.BuildEntity("Defect");
         unsaved.Revert();
         Assert.False(session.EntityExists("Defect", unsaved.GetDisplayName()));
+        Assert.Contains("never stored", session.DeleteEntity(unsaved, "Delete"));
     }
 
     [Fact]
