@@ -579,8 +579,14 @@ namespace ClearQuestOleServer
       m_ConnectionPointContainer = (IConnectionPointContainer)obj;
     }
 
+    // Runs when the provider is collected with helpers still advised
+    ~IOAdEntityActionHookEvents_EventProvider()
+    {
+      UnadviseAll();
+    }
+
     // Unadvises every helper still in the list and releases the connection point
-    private void Finalize()
+    private void UnadviseAll()
     {
       Monitor.Enter(this);
       try
@@ -602,7 +608,7 @@ namespace ClearQuestOleServer
 
     public void Dispose()
     {
-      Finalize();
+      UnadviseAll();
       // Keeps the runtime from calling this object's finalizer after Dispose has run.
       GC.SuppressFinalize(this);
     }

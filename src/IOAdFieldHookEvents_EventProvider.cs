@@ -503,8 +503,14 @@ namespace ClearQuestOleServer
       m_ConnectionPointContainer = (IConnectionPointContainer)obj;
     }
 
+    // Runs when the provider is collected with helpers still advised
+    ~IOAdFieldHookEvents_EventProvider()
+    {
+      UnadviseAll();
+    }
+
     // Unadvises every helper still in the list and releases the connection point
-    private void Finalize()
+    private void UnadviseAll()
     {
       Monitor.Enter(this);
       try
@@ -526,7 +532,7 @@ namespace ClearQuestOleServer
 
     public void Dispose()
     {
-      Finalize();
+      UnadviseAll();
       // Keeps the runtime from calling this object's finalizer after Dispose has run.
       GC.SuppressFinalize(this);
     }

@@ -1,7 +1,8 @@
 // Stand-in for the OLE server that src/ declares: a connection point of a record for one hook
 // interface. Each FindConnectionPoint makes a new one over the record's sinks of that interface
-// (by cookie, in the order they came) and hands out a runtime-callable wrapper over it, which the
-// project's event provider holds while sinks it advised remain and releases when the last goes.
+// (by cookie, in the order they came) for the record's event provider of that interface, and hands
+// out a runtime-callable wrapper over it, which the provider holds while sinks it advised remain
+// and releases when the last goes.
 // (Mono gives one wrapper per object, so a point shared by two providers would die with the first
 // one's release.)
 using System;
@@ -16,6 +17,7 @@ namespace StandIn
     {
         private readonly Guid iid;
         private readonly IConnectionPointContainer container;
+        private readonly IDisposable provider;
         private readonly SortedDictionary<int, object> sinks;
         // The cookies of the sinks advised through this point
         private readonly List<int> cookies = new List<int>();
@@ -24,24 +26,29 @@ namespace StandIn
 
         // The points whose wrapper a provider still holds. When an application domain other than
         // the first unloads (as a test runner's does at the end), Mono may otherwise finalize such
-        // a wrapper after the point itself is gone and crash; so they are released first. The
-        // first domain never raises DomainUnload: nothing of this runs at process exit.
+        // a wrapper, or the provider that calls through it, after the point itself is gone and
+        // crash; so their providers are disposed first, as the runtime disposes an object's event
+        // providers when it releases the object. The first domain, which never raises
+        // DomainUnload, does the same at ProcessExit, before Mono releases the wrappers.
         private static readonly HashSet<ConnectionPoint> held = new HashSet<ConnectionPoint>();
 
         static ConnectionPoint()
         {
-            AppDomain.CurrentDomain.DomainUnload += (sender, e) =>
+            EventHandler dispose = (sender, e) =>
             {
                 lock (held)
-                    foreach (ConnectionPoint point in held)
-                        Marshal.FinalReleaseComObject(point.wrapper);
+                    foreach (ConnectionPoint point in new List<ConnectionPoint>(held))
+                        point.provider.Dispose();
             };
+            AppDomain.CurrentDomain.DomainUnload += dispose;
+            AppDomain.CurrentDomain.ProcessExit += dispose;
         }
 
-        internal ConnectionPoint(Guid iid, IConnectionPointContainer container, SortedDictionary<int, object> sinks)
+        internal ConnectionPoint(Guid iid, IConnectionPointContainer container, IDisposable provider, SortedDictionary<int, object> sinks)
         {
             this.iid = iid;
             this.container = container;
+            this.provider = provider;
             this.sinks = sinks;
         }
 

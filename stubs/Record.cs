@@ -487,7 +487,7 @@ namespace StandIn
                 throw Errors.Fail($"A record has no connection point for the interface {riid}.");
             if (!sinks.TryGetValue(riid, out SortedDictionary<int, object> advised))
                 sinks[riid] = advised = new SortedDictionary<int, object>();
-            ppCP = new ConnectionPoint(riid, this, advised).Wrapper();
+            ppCP = new ConnectionPoint(riid, this, (IDisposable)(riid == typeof(IOAdFieldHookEvents).GUID ? fieldEvents : actionEvents), advised).Wrapper();
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw Errors.Fail("The stand-in does not enumerate a record's connection points.");
