@@ -8,7 +8,7 @@ namespace ClearQuestOleServer
     [ComImport()]
     [Guid("B48005F5-CF24-11D1-B37A-00A0C9851B52")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IAdminSession
     {
 	    [DispId(5)]
@@ -199,7 +199,7 @@ namespace ClearQuestOleServer
     [ComImport()]
     [Guid("4C183050-FF8F-11D0-A051-00A0C9233DE1")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IChartMgr
     {
 	    [DispId(8)]
@@ -218,7 +218,7 @@ namespace ClearQuestOleServer
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("CE573C27-3B54-11D1-B2BF-00A0C9851B52")]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdAttachment
     {
 	    [DispId(5)]
@@ -228,7 +228,7 @@ namespace ClearQuestOleServer
 
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("CE573C21-3B54-11D1-B2BF-00A0C9851B52")]
     [DefaultMember("item")]
     public interface IOAdAttachmentFields
@@ -243,7 +243,7 @@ namespace ClearQuestOleServer
     [Guid("CE573C25-3B54-11D1-B2BF-00A0C9851B52")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("item")]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdAttachments
     {
 	    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -262,7 +262,7 @@ namespace ClearQuestOleServer
 
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("B48005F0-CF24-11D1-B37A-00A0C9851B52")]
     public interface IOAdDatabase
     {

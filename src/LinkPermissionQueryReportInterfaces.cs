@@ -9,7 +9,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("9EC2BB70-1892-11D1-A4E4-00A0C9243B7B")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdLink
     {
         
@@ -57,7 +57,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("B9F132ED-96A9-11D2-B40F-00A0C9851B52")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("item")]
     public interface IOAdPackageRevs
     {
@@ -75,7 +75,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("A39B63C9-9798-401C-BD7B-7BBBF26485CF")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdPermission
     {
         
@@ -131,7 +131,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("62975AFC-FD86-4E7A-A256-2D366AF15D54")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("item")]
     public interface IOAdPermissions
     {
@@ -161,7 +161,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("14BE7431-785A-11D0-A431-00A024DED613")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdQueryDef
     {
         
@@ -215,7 +215,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("24A57442-3F6C-11D1-B2C0-00A0C9851B52")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("item")]
     public interface IOAdQueryDefs
     {
@@ -243,7 +243,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("24A57433-3F6C-11D1-B2C0-00A0C9851B52")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [DefaultMemberAttribute("item")]
     public interface IOAdQueryFieldDefs
     {
@@ -271,7 +271,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("3A8CCF40-4F1B-11D1-B2DD-00A0C9851B52")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdQueryFilterNode
     {
         
@@ -291,7 +291,7 @@ namespace ClearQuestOleServer
     [ComImportAttribute()]
     [GuidAttribute("7C2FB010-4D54-11D4-B501-0004AC96D6BA")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IOAdReportDef
     {
 

@@ -7,7 +7,7 @@ namespace ClearQuestOleServer
     [ComImport, Guid("E9F82951-73A9-11D0-A42E-00A024DED613"), CoClass(typeof(OAdEntityClass))]
     public interface OAdEntity : IOAdEntity, IOAdEntityActionHookEvents_Event { }
 
-    [TypeLibType((short) 2), ComSourceInterfaces("ClearQuestOleServer.IOAdEntityActionHookEvents"), ClassInterface((short) 0), ComImport, Guid("E9F82952-73A9-11D0-A42E-00A024DED613")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("ClearQuestOleServer.IOAdEntityActionHookEvents"), ClassInterface(ClassInterfaceType.None), ComImport, Guid("E9F82952-73A9-11D0-A42E-00A024DED613")]
     public class OAdEntityClass : IOAdEntity, OAdEntity, IOAdEntityActionHookEvents_Event
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

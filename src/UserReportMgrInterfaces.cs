@@ -5,7 +5,7 @@ namespace ClearQuestOleServer
     using System.Runtime.InteropServices;
     using System.Reflection;
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("B48005E7-CF24-11D1-B37A-00A0C9851B52"), InterfaceType((short) 2), DefaultMember("item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("B48005E7-CF24-11D1-B37A-00A0C9851B52"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("item")]
     public interface IOAdUsers
     {
         [DispId(0), MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
@@ -13,7 +13,7 @@ namespace ClearQuestOleServer
         object item([MarshalAs(UnmanagedType.Struct)] ref object Index);
     }
 
-    [ComImport, Guid("B48005E4-CF24-11D1-B37A-00A0C9851B52"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("B48005E4-CF24-11D1-B37A-00A0C9851B52"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IOAdUser
     {
         [DispId(0x0d), MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
@@ -45,7 +45,7 @@ namespace ClearQuestOleServer
         bool GetUserPrivilege(int priv);
     }
 
-    [TypeLibType((short) 0x1000), ComImport, Guid("3ACE8EF0-52FB-11D1-8C59-00A0C92337E5"), InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, Guid("3ACE8EF0-52FB-11D1-8C59-00A0C92337E5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IReportMgr
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
@@ -61,7 +61,7 @@ namespace ClearQuestOleServer
         void SetFormat(int format);
     }
 
-    [TypeLibType((short) 0x1000), ComImport, Guid("FC4DA50E-50B2-4E50-A779-D2F57EA3CC5D"), InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, Guid("FC4DA50E-50B2-4E50-A779-D2F57EA3CC5D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IReportMgr8
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.InternalCall)]
