@@ -140,14 +140,12 @@ namespace ClearQuestOleServer
     // Private functions
     private void Init()
     {
-      IConnectionPoint tmpConnectionPoint;
       // Interface ID of the action hook event interface. The container uses it to find the
       // matching connection point.
       Guid tmpIID = new Guid("E9F82951-73A9-11D0-A42E-10A024DED613");
       // A failure here throws before either field is assigned. The provider then stays
       // disconnected, and a later add_ tries Init again.
-      m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-      m_ConnectionPoint = tmpConnectionPoint;
+      m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -164,11 +162,9 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
         // The helper reaches the list only after Advise has returned, so every list entry holds a
         // cookie that remove_ can pass to Unadvise.
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // This helper answers AccessControl from the delegate and gives fixed defaults for the
         // other five events.
         tmpSinkHelper.m_AccessControlDelegate = AccessControlDelegate;
@@ -213,7 +209,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -243,9 +238,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Initialization handlers receive the action name and type. This helper does nothing for
         // the other void events.
         tmpSinkHelper.m_InitializationDelegate = InitializationDelegate;
@@ -283,7 +276,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -311,9 +303,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Stores the Validation handler, whose returned string becomes this helper's Validation
         // result.
         tmpSinkHelper.m_ValidationDelegate = ValidationDelegate;
@@ -351,7 +341,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -379,9 +368,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Commit is the only slot set on this helper, so its Commit call reaches the delegate and
         // its other events return defaults.
         tmpSinkHelper.m_CommitDelegate = CommitDelegate;
@@ -418,7 +405,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -446,9 +432,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Only the Notification slot is set. The helper's AccessControl returns false and its
         // Validation returns null.
         tmpSinkHelper.m_NotificationDelegate = NotificationDelegate;
@@ -484,7 +468,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -512,9 +495,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdEntityActionHookEvents_SinkHelper tmpSinkHelper = new IOAdEntityActionHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // The NamedHook slot is the only one set. The name, param and value arguments come
         // straight from the COM call.
         tmpSinkHelper.m_NamedHookDelegate = NamedHookDelegate;
@@ -554,7 +535,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }

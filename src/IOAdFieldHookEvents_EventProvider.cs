@@ -127,14 +127,12 @@ namespace ClearQuestOleServer
     // Private functions
     private void Init()
     {
-      IConnectionPoint tmpConnectionPoint;
       // Interface ID of the field hook event interface. The container uses it to return the
       // matching connection point.
       Guid tmpIID = new Guid("754F0160-B0EF-11D0-A475-10A024DED613");
       // If the container has no connection point for this ID, the COM call fails and interop
       // raises an exception before m_ConnectionPoint is assigned.
-      m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-      m_ConnectionPoint = tmpConnectionPoint;
+      m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
       m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -153,11 +151,9 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdFieldHookEvents_SinkHelper tmpSinkHelper = new IOAdFieldHookEvents_SinkHelper();
-        int dwCookie = 0;
         // Advise registers the helper with the COM source and returns a cookie. If Advise throws,
         // the helper never reaches the list, and the finally block still releases the lock.
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Only the DefaultValue slot is filled, so this helper answers the other four events with
         // their defaults.
         tmpSinkHelper.m_DefaultValueDelegate = DefaultValueDelegate;
@@ -208,7 +204,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -238,9 +233,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdFieldHookEvents_SinkHelper tmpSinkHelper = new IOAdFieldHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Only the Permission slot is set. This helper's Permission answer comes from the
         // delegate, while helpers of other kinds answer 0.
         tmpSinkHelper.m_PermissionDelegate = PermissionDelegate;
@@ -278,7 +271,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -306,9 +298,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdFieldHookEvents_SinkHelper tmpSinkHelper = new IOAdFieldHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Stores the choiceList handler. The handler later receives whatever choices object the
         // COM source passes.
         tmpSinkHelper.m_choiceListDelegate = choiceListDelegate;
@@ -344,7 +334,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -372,9 +361,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdFieldHookEvents_SinkHelper tmpSinkHelper = new IOAdFieldHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // Only ValueChanged is wired on this helper. Its other void event, DefaultValue, does
         // nothing here.
         tmpSinkHelper.m_ValueChangedDelegate = ValueChangedDelegate;
@@ -410,7 +397,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
@@ -438,9 +424,7 @@ namespace ClearQuestOleServer
 
         // Create an instance of the sink helper class
         IOAdFieldHookEvents_SinkHelper tmpSinkHelper = new IOAdFieldHookEvents_SinkHelper();
-        int dwCookie = 0;
-        m_ConnectionPoint.Advise(tmpSinkHelper, out dwCookie);
-        tmpSinkHelper.m_dwCookie = dwCookie;
+        m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
         // With this slot set, Validation returns the delegate's string, while helpers of other
         // kinds return null.
         tmpSinkHelper.m_ValidationDelegate = ValidationDelegate;
@@ -476,7 +460,6 @@ namespace ClearQuestOleServer
                   Marshal.ReleaseComObject(m_ConnectionPoint);
                   m_ConnectionPoint = null;
                   m_aEventSinkHelpers = null;
-                  break;
                 }
                 break;
               }
