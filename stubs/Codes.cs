@@ -100,7 +100,7 @@ namespace StandIn
         public const int RecordNotFound = 0;
         public const int RecordVisible = 1;
 
-        // Workspace items (jobs 17-19). Item types are bits, so GetChildNames, GetChildDbIds and
+        // Workspace items. Item types are bits, so GetChildNames, GetChildDbIds and
         // GetWorkspaceItemDbIdList take a mask of them (AnyWorkspaceItem: all)
         public const int FolderItem = 1;
         public const int QueryItem = 2;

@@ -1,5 +1,5 @@
 // Stand-in for the OLE server that src/ declares: a workspace folder (OAdFolder) as the workspace's
-// user sees it, with its subfolders (OAdFolders) and its permissions (jobs 17 and 18).
+// user sees it, with its subfolders (OAdFolders) and its permissions.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the OLE server that src/ declares: a group as an admin session hands it out
-// (OAdGroup), over the group of its database set (job 16). A group inside a group: its users count
+// (OAdGroup), over the group of its database set. A group inside a group: its users count
 // as members of the outer group and have its subscriptions.
 using ClearQuestOleServer;
 

@@ -1,6 +1,6 @@
 // Stand-in for the OLE server that src/ declares: a folder permission (OAdPermission), a group and
 // a kind (Codes.NoAccessPermission, ReadPermission, ReadWritePermission), and a list of them
-// (OAdPermissions) that holds at most one permission per group (job 18).
+// (OAdPermissions) that holds at most one permission per group.
 using System;
 using System.Collections.Generic;
 using System.Linq;

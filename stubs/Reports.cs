@@ -1,4 +1,4 @@
-// Stand-in for the OLE server that src/ declares: charts and reports (job 19). The chart manager
+// Stand-in for the OLE server that src/ declares: charts and reports. The chart manager
 // (CHARTMGR) writes a blank image of the stand-in's own, since no chart renderer is rebuilt; a
 // report definition (OAdReportDef) names a query and a report format by path; the report manager
 // (ReportMgr, ReportMgr8) writes an HTML table of the report's query result.

@@ -28,7 +28,7 @@ namespace StandIn
         internal DbSet DbSet(string name) =>
             FindDbSet(name) ?? throw Errors.Fail($"The database set '{name}' is not installed.");
 
-        // The sample database of ../shared/JOBS.md
+        // The sample database
         private void Seed()
         {
             DbSet set = new DbSet { Name = DefaultDbSetName };

@@ -1,6 +1,6 @@
 // Stand-in for the OLE server that src/ declares: an admin session (AdminSession). It logs on to a
 // database set as a user administrator and works on that set's users, groups and databases, which
-// every session of the same server shares (job 16).
+// every session of the same server shares.
 using System;
 using System.Linq;
 using ClearQuestOleServer;

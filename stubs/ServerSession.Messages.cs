@@ -1,6 +1,5 @@
 // Stand-in for the OLE server that src/ declares: the session's dynamic lists, messages and
-// settings, the stand-in's own version answers, and the users and groups seen from a session
-// (jobs 13, 14 and 15).
+// settings, the stand-in's own version answers, and the users and groups seen from a session.
 using System;
 using System.Collections.Generic;
 using System.Linq;

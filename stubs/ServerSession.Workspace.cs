@@ -1,4 +1,4 @@
-// Stand-in for the OLE server that src/ declares: the session's workspace members (jobs 17-19).
+// Stand-in for the OLE server that src/ declares: the session's workspace members.
 namespace StandIn
 {
     internal sealed partial class ServerSession

@@ -1,6 +1,6 @@
 // Stand-in for the OLE server that src/ declares: a session (Session). This part logs on and reads
-// the schema (jobs 1 and 2) and gives the one-line answers of a server without the features that
-// no job names; the other parts of the class are in the ServerSession.*.cs files beside it.
+// the schema and gives the one-line answers of a server without the features that the
+// stand-in leaves out; the other parts of the class are in the ServerSession.*.cs files beside it.
 using System;
 using System.Collections.Generic;
 using System.Linq;

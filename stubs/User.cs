@@ -1,5 +1,5 @@
 // Stand-in for the OLE server that src/ declares: a user as an admin session hands it out (OAdUser),
-// over the user of its database set (job 16).
+// over the user of its database set.
 using ClearQuestOleServer;
 
 namespace StandIn

@@ -1,5 +1,5 @@
 // Stand-in for the OLE server that src/ declares: the workspace (WORKSPACE) that a session hands
-// out, working as the session's logged-on user on its database's workspace items (jobs 17-19).
+// out, working as the session's logged-on user on its database's workspace items.
 // Paths are "Public Queries/..." and "Personal Queries/..." (WorkspaceItems.cs); a name is one
 // path step, so it is not empty and holds no '/'; names are unique within a folder, whatever the
 // items' types. A query, a chart or a report is read from a folder the user may read, and saved,

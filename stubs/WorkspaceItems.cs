@@ -1,4 +1,4 @@
-// Stand-in for the OLE server that src/ declares: a database's workspace items (jobs 17-19):
+// Stand-in for the OLE server that src/ declares: a database's workspace items:
 // folders, saved queries, chart and report definitions, and the permissions committed on folders.
 // Every session of one server sees the same items.
 // Paths: "Public Queries/Sub/Name" in the public folder, "Personal Queries/Sub/Name" in the
