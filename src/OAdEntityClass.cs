@@ -44,7 +44,7 @@ namespace ClearQuestOleServer
         public virtual extern string GetDisplayName();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(12)]
-        public virtual extern int GetType();
+        public virtual extern new int GetType();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(13)]
